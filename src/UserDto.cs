@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations.Schema;
-using QuavotoERP.Blazor.Shared.ViewModels.POS;
 
 namespace SoldaRa.PointOfSale.ViewModels
 {
@@ -123,6 +122,13 @@ namespace SoldaRa.PointOfSale.ViewModels
 
     }
     
+    /// <summary>
+    /// One sales statement of a shift summary.
+    /// </summary>
+    public class SalesStatement
+    {
+    }
+
     public class ForeignSalesStatment
     {
         public int CurrencyId { get; set; }

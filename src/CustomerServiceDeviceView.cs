@@ -1,0 +1,9 @@
+namespace SoldaRa.PointOfSale.ViewModels
+{
+    /// <summary>
+    /// A customer service device that a POS profile lists.
+    /// </summary>
+    public class CustomerServiceDeviceView
+    {
+    }
+}
