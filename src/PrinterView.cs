@@ -1,5 +1,3 @@
-using System.Reflection.PortableExecutable;
-
 namespace SoldaRa.PointOfSale.ViewModels
 {
     public class PrinterView

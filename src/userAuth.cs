@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using System.Reflection.PortableExecutable;
 
 namespace SoldaRa.PointOfSale.ViewModels
 {
